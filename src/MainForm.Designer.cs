@@ -20,8 +20,11 @@ namespace TempControl
             this.Templabel2 = new System.Windows.Forms.Label();
             this.Templabel3 = new System.Windows.Forms.Label();
             this.Templabel4 = new System.Windows.Forms.Label();
+            this.ValuenumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.Sendbutton = new System.Windows.Forms.Button();
             this.Settingsbutton = new System.Windows.Forms.Button();
             this.Updatetimer = new System.Windows.Forms.Timer(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.ValuenumericUpDown)).BeginInit();
             this.SuspendLayout();
             // 
             // Templabel1
@@ -56,6 +59,28 @@ namespace TempControl
             this.Templabel4.Size = new System.Drawing.Size(0, 13);
             this.Templabel4.TabIndex = 3;
             // 
+            // ValuenumericUpDown
+            // 
+            this.ValuenumericUpDown.Location = new System.Drawing.Point(12, 131);
+            this.ValuenumericUpDown.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+            this.ValuenumericUpDown.Name = "ValuenumericUpDown";
+            this.ValuenumericUpDown.Size = new System.Drawing.Size(45, 20);
+            this.ValuenumericUpDown.TabIndex = 4;
+            // 
+            // Sendbutton
+            // 
+            this.Sendbutton.Location = new System.Drawing.Point(63, 129);
+            this.Sendbutton.Name = "Sendbutton";
+            this.Sendbutton.Size = new System.Drawing.Size(75, 23);
+            this.Sendbutton.TabIndex = 5;
+            this.Sendbutton.Text = "Send";
+            this.Sendbutton.UseVisualStyleBackColor = true;
+            this.Sendbutton.Click += new System.EventHandler(this.Sendbutton_Click);
+            // 
             // Settingsbutton
             // 
             this.Settingsbutton.Location = new System.Drawing.Point(165, 129);
@@ -78,12 +103,15 @@ namespace TempControl
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(252, 164);
             this.Controls.Add(this.Settingsbutton);
+            this.Controls.Add(this.Sendbutton);
+            this.Controls.Add(this.ValuenumericUpDown);
             this.Controls.Add(this.Templabel4);
             this.Controls.Add(this.Templabel3);
             this.Controls.Add(this.Templabel2);
             this.Controls.Add(this.Templabel1);
             this.Name = "MainForm";
             this.Text = "TempControl";
+            ((System.ComponentModel.ISupportInitialize)(this.ValuenumericUpDown)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -92,6 +120,8 @@ namespace TempControl
         private System.Windows.Forms.Label Templabel2;
         private System.Windows.Forms.Label Templabel3;
         private System.Windows.Forms.Label Templabel4;
+        private System.Windows.Forms.NumericUpDown ValuenumericUpDown;
+        private System.Windows.Forms.Button Sendbutton;
         private System.Windows.Forms.Button Settingsbutton;
         private System.Windows.Forms.Timer Updatetimer;
     }

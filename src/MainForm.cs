@@ -38,5 +38,17 @@ namespace TempControl
                 }
             }
         }
+
+        private void Sendbutton_Click(object sender, EventArgs e)
+        {
+            int adress;
+            switch (Properties.Settings.Default.ParallelPort)
+            {
+                case "LPT2": adress = 0x278; break;
+                case "LPT3": adress = 0x3BC; break;
+                default: adress = 0x378; break;
+            }
+            PortAccess.Output(adress, (int)ValuenumericUpDown.Value);                // Write to the data register
+        }
     }
 }

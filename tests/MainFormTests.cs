@@ -90,5 +90,26 @@ namespace TempControl.Tests
                 Assert.Equal(expected, Shown(form));
             }
         }
+
+        [Fact]
+        public void SendWritesTheValueToTheDataRegisterOfTheStoredParallelPort()
+        {
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("INPOUT32_LOG", log);
+
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Find<NumericUpDown>(form, "ValuenumericUpDown").Value = 5;
+                foreach (string port in new[] { "LPT1", "LPT2", "LPT3" })
+                {
+                    Stored.ParallelPort = port;
+                    Find<Button>(form, "Sendbutton").PerformClick();
+                }
+            }
+
+            Assert.Equal(new[] { "Out32 0x378 5", "Out32 0x278 5", "Out32 0x3BC 5" }, File.ReadAllLines(log));
+            File.Delete(log);
+        }
     }
 }
