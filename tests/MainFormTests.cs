@@ -10,16 +10,20 @@ namespace TempControl.Tests
 {
     public class MainFormTests : SettingsRestoringTest
     {
+        // A port of this test's own: the read threads of earlier tests' windows go on opening theirs
+        private readonly string port = Path.Combine(Path.GetTempPath(), "TempControl-" + Guid.NewGuid());
+
         /// <summary>
-        /// Runs stubs/thermometer.sh on a port of its own, with the given lines.
+        /// Runs stubs/thermometer.sh on the port with the given lines.
         /// </summary>
         private class Thermometer : IDisposable
         {
-            public readonly string Port = Path.Combine(Path.GetTempPath(), "TempControl-" + Guid.NewGuid());
+            private readonly string Port;
             private readonly Process socat;
 
-            public Thermometer(params string[] lines)
+            public Thermometer(string port, params string[] lines)
             {
+                Port = port;
                 string script = Path.Combine(Path.GetDirectoryName(typeof(Thermometer).Assembly.Location), "../../../../stubs/thermometer.sh");
                 socat = Process.Start(script, "\"" + Port + "\" \"" + string.Join("\" \"", lines) + "\"");
                 SpinWait.SpinUntil(() => File.Exists(Port), 5000);
@@ -33,9 +37,9 @@ namespace TempControl.Tests
             }
         }
 
-        private MainForm ShowWith(Thermometer thermometer)
+        private MainForm ShowOn(string port)
         {
-            Stored.ComPort = thermometer.Port;
+            Stored.ComPort = port;
             for (int i = 1; i <= 4; i++)
             {
                 Stored["Probe" + i] = "Måler " + i;
@@ -65,8 +69,8 @@ namespace TempControl.Tests
         [Fact]
         public void ShowsTheVersionLineAndCalibratedTemperatures()
         {
-            using (Thermometer thermometer = new Thermometer("TM 1.0", "T1 = 2150", "T2 = 1800", "T3 = 2000", "T4 = 1000"))
-            using (MainForm form = ShowWith(thermometer))
+            using (new Thermometer(port, "TM 1.0", "T1 = 2150", "T2 = 1800", "T3 = 2000", "T4 = 1000"))
+            using (MainForm form = ShowOn(port))
             {
                 Stored.CalibrateProbe1 = 0.5m;
                 string[] expected = Expected(22m, 18m, 20m, 10m);
@@ -79,8 +83,8 @@ namespace TempControl.Tests
         [Fact]
         public void LinesWithAProbeNumberOutsideOneToFourOrTooShortAreDropped()
         {
-            using (Thermometer thermometer = new Thermometer("TM 1.0", "T1 = 2150", "T2 = 1800", "T3 = 2000", "T4 = 1000", "T0 = 9900", "T5 = 9900", "T3", "T2 ="))
-            using (MainForm form = ShowWith(thermometer))
+            using (new Thermometer(port, "TM 1.0", "T1 = 2150", "T2 = 1800", "T3 = 2000", "T4 = 1000", "T0 = 9900", "T5 = 9900", "T3", "T2 ="))
+            using (MainForm form = ShowOn(port))
             {
                 string[] expected = Expected(21.5m, 18m, 20m, 10m);
                 Refresh(() => Shown(form).SequenceEqual(expected), 10);
@@ -88,6 +92,33 @@ namespace TempControl.Tests
                 // The bad lines come last each second, so a kept one would show at the next refreshes
                 Refresh(() => !Shown(form).SequenceEqual(expected), 3);
                 Assert.Equal(expected, Shown(form));
+            }
+        }
+
+        [Fact]
+        public void OkInSettingsMovesTheReadingToTheChosenComPort()
+        {
+            using (new Thermometer(port, "TM 1.0", "T1 = 1000", "T2 = 1000", "T3 = 1000", "T4 = 1000"))
+            using (new Thermometer("COM2", "TM 2.0", "T1 = 2000", "T2 = 2000", "T3 = 2000", "T4 = 2000"))
+            using (MainForm form = ShowOn(port))
+            {
+                Refresh(() => Shown(form).SequenceEqual(Expected(10m, 10m, 10m, 10m)), 10);
+                // Answers the modal dialog once it is open
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    Settings settings = Application.OpenForms.OfType<Settings>().FirstOrDefault();
+                    if (settings == null)
+                        return;
+                    answer.Stop();
+                    Find<ComboBox>(settings, "ComPortcomboBox").SelectedItem = "COM2";
+                    Find<Button>(settings, "OKbutton").PerformClick();
+                };
+                answer.Start();
+                Find<Button>(form, "Settingsbutton").PerformClick();
+
+                Refresh(() => Shown(form).SequenceEqual(Expected(20m, 20m, 20m, 20m)), 10);
+                Assert.Equal(Expected(20m, 20m, 20m, 20m), Shown(form));
             }
         }
 
