@@ -102,6 +102,10 @@ namespace TempControl
                     }
                     catch (Exception ex)
                     {
+                        if (!(ex is TimeoutException))                              // A timeout only means no line yet
+                        {
+                            UnInitialize();                                         // Close the port after an error, so the next try opens it again
+                        }
                         throw ex;
                     }
                                 
@@ -127,7 +131,7 @@ namespace TempControl
         public void ReadTempLoop()
         {
             // Never returns, so the caller must run this on its own thread; all read errors,
-            // including timeouts, are ignored and the loop retries.
+            // including timeouts, are ignored and the loop retries; after an error but a timeout it reopens the port.
             while (true)
             {
                 try
